@@ -53,6 +53,7 @@ namespace Lens_Assistant
             this.cb_CameraCCDSize.Items.Add("1/3英寸");
             this.cb_CameraCCDSize.Items.Add("1/2.5英寸");
             this.cb_CameraCCDSize.Items.Add("1/1.8英寸");
+            this.cb_CameraCCDSize.Items.Add("1/2英寸");
             this.cb_CameraCCDSize.Items.Add("2/3英寸");
             this.cb_CameraCCDSize.Items.Add("1英寸");
             // Setting SelectedIndex raises SelectedIndexChanged, which loads the sensor dimensions

@@ -98,5 +98,15 @@ namespace Lens_Assistant.Tests
             Assert.Equal(57.6, Value("nud_FOV_Height"), 2);
             AssertComputed("nud_FOV_Width", "nud_FOV_Height");
         }
+
+        [Fact]
+        public void SensorList_OffersHalfInch()
+        {
+            ComboBox sensors = Find<ComboBox>("cb_CameraCCDSize");
+            Assert.Equal(7, sensors.Items.Count);
+            Calculate("rB_FOV", sensors.Items.IndexOf("1/2英寸"), 0, 0, 8, 200);
+            Assert.Equal(153.6, Value("nud_FOV_Width"), 2);
+            Assert.Equal(115.2, Value("nud_FOV_Height"), 2);
+        }
     }
 }
