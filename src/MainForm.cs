@@ -65,7 +65,6 @@ namespace Lens_Assistant
             // Checking a radio button raises its CheckedChanged handler, which sets Selected_Mode
             // and the enabled inputs.
             this.rB_Focus.Checked = true;
-            this.rB_WorkDistance.Checked = true;
         }
 
         /// <summary>

@@ -54,13 +54,13 @@ namespace Lens_Assistant.Tests
         }
 
         [Fact]
-        public void Load_FillsSensorsAndChecksWorkDistanceMode()
+        public void Load_FillsSensorsAndChecksFocusMode()
         {
             ComboBox sensors = Find<ComboBox>("cb_CameraCCDSize");
             Assert.Equal(0, sensors.SelectedIndex);
             Assert.Equal("1/4英寸", sensors.Text);
-            Assert.True(Find<RadioButton>("rB_WorkDistance").Checked);
-            AssertComputed("nud_WorkDistance");
+            Assert.True(Find<RadioButton>("rB_Focus").Checked);
+            AssertComputed("nud_Len_Focus");
         }
 
         [Fact]
