@@ -311,6 +311,11 @@ namespace Lens_Assistant
 
                         wod = focus * (FOV_H + CCD_Height) / (CCD_Height);
                     }
+                    if (wod > (double)this.nud_WorkDistance.Maximum)
+                    {
+                        MessageBox.Show("计算结果超出范围");
+                        break;
+                    }
                     this.nud_WorkDistance.Value = Convert.ToDecimal(wod);
                     break;
                 case Mode.FOV:
@@ -321,7 +326,13 @@ namespace Lens_Assistant
                     // distance and 8 mm focus on 3.2×2.4, the field is 76.8×57.6 mm.
                     fov_w = CCD_Width * (WD - focus) / focus;
                     fov_h = CCD_Height * (WD - focus) / focus;
-
+                    // A zero focus or a distance shorter than the focus gives no real field. Every
+                    // sensor is wider than high, so fov_w is the larger side.
+                    if (focus <= 0 || WD < focus || fov_w > (double)this.nud_FOV_Width.Maximum)
+                    {
+                        MessageBox.Show("计算结果超出范围");
+                        break;
+                    }
                     this.nud_FOV_Width.Value = Convert.ToDecimal(fov_w);
                     this.nud_FOV_Height.Value = Convert.ToDecimal(fov_h);
                     break;

@@ -38,6 +38,26 @@ namespace Lens_Assistant.Tests
             Find<Button>("btn_Calculate").PerformClick();
         }
 
+        /// <summary>
+        /// Presses 计算 and closes the message box it shows; returns whether one was shown.
+        /// </summary>
+        private bool CalculateShowsMessage(string mode, int sensor, double fovW, double fovH, double focus, double wd)
+        {
+            Form shown = null;
+            using (Timer timer = new Timer { Interval = 50 })
+            {
+                timer.Tick += delegate
+                {
+                    foreach (Form open in Application.OpenForms)
+                        if (open != form) shown = open;
+                    if (shown != null) { timer.Stop(); shown.Close(); }
+                };
+                timer.Start();
+                Calculate(mode, sensor, fovW, fovH, focus, wd);
+            }
+            return shown != null;
+        }
+
         private double Value(string name)
         {
             return (double)Find<NumericUpDown>(name).Value;
@@ -97,6 +117,9 @@ namespace Lens_Assistant.Tests
             Assert.Equal(76.8, Value("nud_FOV_Width"), 2);
             Assert.Equal(57.6, Value("nud_FOV_Height"), 2);
             AssertComputed("nud_FOV_Width", "nud_FOV_Height");
+            // A zero focus, or a distance shorter than the focus, is refused with a message.
+            Assert.True(CalculateShowsMessage("rB_FOV", 0, 0, 0, 0, 200));
+            Assert.True(CalculateShowsMessage("rB_FOV", 0, 0, 0, 8, 5));
         }
 
         [Fact]
