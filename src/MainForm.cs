@@ -112,7 +112,7 @@ namespace Lens_Assistant
             {
                 case Mode.FOCUS:
                     this.nud_Len_Focus.Enabled = false;
-                    this.nud_Len_Focus.BackColor = Color.FromArgb(255, 255, 255, 255);
+                    this.nud_Len_Focus.BackColor = Color.White;
                     this.nud_WorkDistance.Enabled = true;
                     this.nud_WorkDistance.BackColor = Color.GreenYellow;
                     this.nud_FOV_Width.Enabled = true;
@@ -124,7 +124,7 @@ namespace Lens_Assistant
                     this.nud_Len_Focus.Enabled = true;
                     this.nud_Len_Focus.BackColor = Color.GreenYellow;
                     this.nud_WorkDistance.Enabled = false;
-                    this.nud_WorkDistance.BackColor = Color.FromArgb(255, 255, 255, 255);
+                    this.nud_WorkDistance.BackColor = Color.White;
                     this.nud_FOV_Width.Enabled = true;
                     this.nud_FOV_Width.BackColor = Color.GreenYellow;
                     this.nud_FOV_Height.Enabled = true;
@@ -136,9 +136,9 @@ namespace Lens_Assistant
                     this.nud_WorkDistance.Enabled = true;
                     this.nud_WorkDistance.BackColor = Color.GreenYellow;
                     this.nud_FOV_Width.Enabled = false;
-                    this.nud_FOV_Width.BackColor = Color.FromArgb(255, 255, 255, 255);
+                    this.nud_FOV_Width.BackColor = Color.White;
                     this.nud_FOV_Height.Enabled = false;
-                    this.nud_FOV_Height.BackColor = Color.FromArgb(255, 255, 255, 255);
+                    this.nud_FOV_Height.BackColor = Color.White;
                     break;
                 default:
                     break;
